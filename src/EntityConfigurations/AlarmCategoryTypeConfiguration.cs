@@ -1,0 +1,30 @@
+using System.Diagnostics.CodeAnalysis;
+
+using Ixdalin.Alarms.Domain.AggregatesModel.AlarmAggregate;
+
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+
+namespace Ixdalin.Alarms.Infrastructure.EntityConfigurations
+{
+    [ExcludeFromCodeCoverage]
+    public class AlarmCategoryTypeConfiguration : IEntityTypeConfiguration<AlarmCategory>
+    {
+        public void Configure(EntityTypeBuilder<AlarmCategory> builder)
+        {
+            // Ids are never generated because the values come from the AlarmCategory list seeded
+            // by HasData. A generated key would break the seed.
+            builder.ToTable("alarmCategories", "alarm");
+
+            builder.HasKey(e => e.Id);
+
+            builder.Property(e => e.Id)
+                .ValueGeneratedNever()
+                .IsRequired();
+
+            builder.Property(e => e.Name)
+                .HasMaxLength(200)
+                .IsRequired();
+        }
+    }
+}
