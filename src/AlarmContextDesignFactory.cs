@@ -32,6 +32,11 @@ namespace Ixdalin.Alarms.Infrastructure
             {
                 return Task.FromResult<TResponse>(default);
             }
+
+            public Task<object> Send(object request, CancellationToken cancellationToken = default)
+            {
+                return Task.FromResult<object>(null);
+            }
         }
 
         /// <summary>

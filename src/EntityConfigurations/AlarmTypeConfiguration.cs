@@ -1,6 +1,8 @@
+using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 
 using Ixdalin.Alarms.Domain.AggregatesModel.AlarmAggregate;
+using Ixdalin.Alarms.Infrastructure.Common;
 
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata.Builders;
@@ -49,6 +51,8 @@ namespace Ixdalin.Alarms.Infrastructure.EntityConfigurations
             // needs no Id property.
             builder.OwnsMany(e => e.AlarmDetails, a =>
             {
+                a.ToTable("alarmDetails", "alarm");
+
                 a.Property<int>("Id").ValueGeneratedOnAdd();
 
                 a.HasKey("Id");
@@ -74,6 +78,11 @@ namespace Ixdalin.Alarms.Infrastructure.EntityConfigurations
             // Histories use the same shadow generated key as the details.
             builder.OwnsMany(e => e.AlarmHistories, a =>
             {
+                a.ToTable("alarmHistories", "alarm");
+
+                a.Property(e => e.OldValues).HasConversion(new JsonValueConverter<Dictionary<string, string>>());
+                a.Property(e => e.NewValues).HasConversion(new JsonValueConverter<Dictionary<string, string>>());
+
                 a.Property<int>("Id").ValueGeneratedOnAdd();
 
                 a.HasKey("Id");

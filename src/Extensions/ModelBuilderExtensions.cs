@@ -148,7 +148,7 @@ namespace Ixdalin.Alarms.Infrastructure.Extensions
 
         /// <summary>
         /// Statuses, priorities and categories are seeded before rules because the rules refer to
-        /// their ids through AlarmCategoryId and AlarmPriorityId.
+        /// their ids through CategoryId and AlarmPriorityId.
         /// </summary>
         public static ModelBuilder SeedDefaultData(this ModelBuilder modelBuilder)
         {
@@ -187,15 +187,15 @@ namespace Ixdalin.Alarms.Infrastructure.Extensions
             var rule = modelBuilder.Entity<AlarmRule>();
 
             // Anonymous objects are used because HasData matches properties by name, which lets
-            // foreign keys such as AlarmCategoryId be set without navigation objects.
+            // foreign keys such as CategoryId be set without navigation objects.
             var maintenanceRule = new
             {
                 Id = new System.Guid("75BAE3D4-AA55-4BFE-A863-584A20359122"),
                 Name = "AMS Maintenance",
-                Title = "Critical event: Maintenance",
+                Description = "Critical event: Maintenance",
                 Instructions = "Investigate",
-                AlarmCategoryId = AlarmCategory.Maintenance.Id,
-                EventSources = new List<string>() { "AMS", "Access Control" },
+                CategoryId = AlarmCategory.Maintenance.Id,
+                Tags = new List<string>() { "AMS", "Access Control" },
                 AlarmPriorityId = AlarmPriority.Low.Id
             };
             rule.HasData(maintenanceRule);
@@ -217,8 +217,8 @@ namespace Ixdalin.Alarms.Infrastructure.Extensions
                 {
                     Id = eventTriggerId,
                     AlarmRuleId = maintenanceRule.Id,
-                    DomainId = maintenanceEventTypeId.DomainId,
-                    EventValues = new List<string>(),
+                    EventDomainId = maintenanceEventTypeId.DomainId,
+                    EventSourceIds = new List<string>(),
                     EventTypeId = maintenanceEventTypeId.Id
                 });
 
@@ -229,10 +229,10 @@ namespace Ixdalin.Alarms.Infrastructure.Extensions
             {
                 Id = new System.Guid("4D5CFEC1-FFCE-4E5C-97FA-EF0D6457B03B"),
                 Name = "AMS Warning",
-                Title = "Critical event: Warning",
+                Description = "Critical event: Warning",
                 Instructions = "Keep Calm and Carry On",
-                AlarmCategoryId = AlarmCategory.Warning.Id,
-                EventSources = new List<string>() { "AMS", "Access Control" },
+                CategoryId = AlarmCategory.Warning.Id,
+                Tags = new List<string>() { "AMS", "Access Control" },
                 AlarmPriorityId = AlarmPriority.Normal.Id
             };
             rule.HasData(warningRule);
@@ -247,8 +247,8 @@ namespace Ixdalin.Alarms.Infrastructure.Extensions
                 {
                     Id = warningEventTriggerId,
                     AlarmRuleId = warningRule.Id,
-                    DomainId = warningEventTypeId.DomainId,
-                    EventValues = new List<string>(),
+                    EventDomainId = warningEventTypeId.DomainId,
+                    EventSourceIds = new List<string>(),
                     EventTypeId = warningEventTypeId.Id
                 });
 
@@ -260,10 +260,10 @@ namespace Ixdalin.Alarms.Infrastructure.Extensions
             {
                 Id = new System.Guid("9777C414-5B5B-4671-8349-A10F60CE0515"),
                 Name = "AMS Alarm",
-                Title = "Critical event: Alarm",
+                Description = "Critical event: Alarm",
                 Instructions = "Keep Calm, Maybe Run",
-                AlarmCategoryId = AlarmCategory.Critical.Id,
-                EventSources = new List<string>() { "AMS", "Access Control" },
+                CategoryId = AlarmCategory.Critical.Id,
+                Tags = new List<string>() { "AMS", "Access Control" },
                 AlarmPriorityId = AlarmPriority.High.Id
             };
             rule.HasData(alarmRule);
@@ -280,8 +280,8 @@ namespace Ixdalin.Alarms.Infrastructure.Extensions
                 {
                     Id = alarmEventTriggerId,
                     AlarmRuleId = alarmRule.Id,
-                    DomainId = alarmEventTypeId.DomainId,
-                    EventValues = new List<string>(),
+                    EventDomainId = alarmEventTypeId.DomainId,
+                    EventSourceIds = new List<string>(),
                     EventTypeId = alarmEventTypeId.Id,
                     AlarmPriorityId = AlarmPriority.High.Id
                 });
@@ -294,10 +294,10 @@ namespace Ixdalin.Alarms.Infrastructure.Extensions
             {
                 Id = new System.Guid("80C1441D-3576-4256-B81C-2BD66C9B9AAF"),
                 Name = "AMS Threat",
-                Title = "Critical event: Threat",
+                Description = "Critical event: Threat",
                 Instructions = "Keep Calm, Maybe Run",
-                AlarmCategoryId = AlarmCategory.Threat.Id,
-                EventSources = new List<string>() { "AMS", "Access Control" },
+                CategoryId = AlarmCategory.Threat.Id,
+                Tags = new List<string>() { "AMS", "Access Control" },
                 AlarmPriorityId = AlarmPriority.High.Id
             };
             rule.HasData(threatRule);
@@ -312,8 +312,8 @@ namespace Ixdalin.Alarms.Infrastructure.Extensions
                 {
                     Id = threatEventTriggerId,
                     AlarmRuleId = threatRule.Id,
-                    DomainId = threatEventTypeId.DomainId,
-                    EventValues = new List<string>(),
+                    EventDomainId = threatEventTypeId.DomainId,
+                    EventSourceIds = new List<string>(),
                     EventTypeId = threatEventTypeId.Id,
                     AlarmPriorityId = AlarmPriority.High.Id
                 });
