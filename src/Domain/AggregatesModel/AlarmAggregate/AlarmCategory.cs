@@ -1,7 +1,5 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
-using Ixdalin.Alarms.Domain.Exceptions;
 
 namespace Ixdalin.Alarms.Domain.AggregatesModel.AlarmAggregate
 {
@@ -29,8 +27,7 @@ namespace Ixdalin.Alarms.Domain.AggregatesModel.AlarmAggregate
 
         public static AlarmCategory FromName(string name)
         {
-            return List().SingleOrDefault(c => string.Equals(c.Name, name, StringComparison.OrdinalIgnoreCase))
-                ?? throw new AlarmDomainException($"Unknown alarm category {name}");
+            return List().Single(category => category.Name == name);
         }
     }
 }
