@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
+using Ixdalin.Alarms.Domain;
 using Ixdalin.Alarms.Domain.AggregatesModel.AlarmAggregate;
 using Ixdalin.Alarms.Domain.Exceptions;
 using Ixdalin.Alarms.Infrastructure.Repositories;
@@ -65,7 +66,7 @@ namespace Ixdalin.Alarms.Infrastructure.Tests
                 Assert.Equal("Door forced open", alarm.Name);
                 Assert.Equal(AmsAlarmRuleId, alarm.AlarmRuleId);
                 Assert.Equal(("new", "high", "alarmcategorycritical"), (alarm.AlarmStatus.Name, alarm.AlarmPriority.Name, alarm.AlarmCategory.Name));
-                Assert.Equal(new[] { "16779521", "16779527" }, alarm.AlarmDetails.Select(d => d.EventTypeId).OrderBy(id => id));
+                Assert.Equal(new[] { "16779521", "16779527" }, alarm.AlarmDetails.Select(d => d.EventTypeId).OrderBy(typeId => typeId));
 
                 var history = Assert.Single(alarm.AlarmHistories);
                 Assert.Equal("tester", history.ChangedBy);
@@ -118,8 +119,7 @@ namespace Ixdalin.Alarms.Infrastructure.Tests
                 var alarm = await repository.AllWithoutIncludes.SingleAsync();
                 await repository.DeleteAsync(Guid.NewGuid(), alarm.RowVersion);
                 await repository.DeleteAsync(id, alarm.RowVersion);
-                var response = await repository.UnitOfWork.SaveEntitiesAsync();
-                Assert.True(response.StatusCode == 200, response.Exception?.ToString());
+                Assert.Equal(200, (await repository.UnitOfWork.SaveEntitiesAsync()).StatusCode);
             }
 
             using (var context = _database.CreateContext())
@@ -172,7 +172,7 @@ namespace Ixdalin.Alarms.Infrastructure.Tests
                 Assert.Empty(await new AlarmRepository(readContext).AllWithoutIncludes.ToListAsync());
             }
 
-            _database.User = new Domain.User { Username = "tester" };
+            _database.User = new User { Username = "tester" };
             Assert.Equal(200, (await context.SaveEntitiesAsync()).StatusCode);
             Assert.Empty(_database.Published);
         }
