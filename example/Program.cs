@@ -1,5 +1,6 @@
 // Example caller of the alarm data layer. SQLite in memory stands in for SQL Server here (EF Core's
-// Sqlite provider, EnsureCreated), as no SQL Server runs on this machine.
+// Sqlite provider), as no SQL Server runs on this machine. SQLite has no sequences, so its tables
+// come from the model's create operations less the CreateSequenceOperations, not from EnsureCreated.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,6 +13,10 @@ using Ixdalin.Alarms.Infrastructure.Repositories;
 using MediatR;
 using Microsoft.Data.Sqlite;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Migrations.Operations;
+using Microsoft.EntityFrameworkCore.Storage;
 
 namespace Ixdalin.Alarms.Example
 {
@@ -45,7 +50,10 @@ namespace Ixdalin.Alarms.Example
                 ? new INotificationHandler<AlarmRaised>[] { new AlarmRaisedHandler() }
                 : Array.CreateInstance(type.GetGenericArguments()[0], 0));
             using var context = new AlarmContext(options, mediator, new OperatorUserService());
-            context.Database.EnsureCreated();
+            var operations = context.GetService<IMigrationsModelDiffer>().GetDifferences(null, context.Model)
+                .Where(operation => !(operation is CreateSequenceOperation)).ToList();
+            var commands = context.GetService<IMigrationsSqlGenerator>().Generate(operations, context.Model);
+            context.GetService<IMigrationCommandExecutor>().ExecuteNonQuery(commands, context.GetService<IRelationalConnection>());
 
             var rules = await new AlarmRuleRepository(context).GetAllAsync();
             Console.WriteLine("Rules:");

@@ -20,6 +20,10 @@ namespace Ixdalin.Alarms.Infrastructure.EntityConfigurations
         {
             builder.ToTable("alarmRules", "alarm");
 
+            builder.Property(alarmRule => alarmRule.Name)
+                .HasMaxLength(64)
+                .IsRequired();
+
             builder.Property(alarmRule => alarmRule.RowVersion).IsRowVersion();
 
             builder.Property(alarmRule => alarmRule.Tags).HasConversion(new JsonValueConverter<List<string>>());
@@ -32,6 +36,11 @@ namespace Ixdalin.Alarms.Infrastructure.EntityConfigurations
             builder.OwnsMany(alarmRule => alarmRule.EventTriggers, a =>
             {
                 a.ToTable("alarmEventTriggers", "alarm");
+
+                a.Property(trigger => trigger.EventDomainId)
+                    .HasMaxLength(16)
+                    .IsRequired()
+                    .HasDefaultValue("ACE");
 
                 a.Property(trigger => trigger.EventSourceIds).HasConversion(new JsonValueConverter<List<string>>());
 

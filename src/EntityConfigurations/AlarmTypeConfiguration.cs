@@ -47,13 +47,15 @@ namespace Ixdalin.Alarms.Infrastructure.EntityConfigurations
                 .WithMany(alarmRule => alarmRule.Alarms)
                 .OnDelete(DeleteBehavior.ClientSetNull);
 
-            // Owned details get a shadow int key that the store generates, so the domain type
-            // needs no Id property.
+            // Owned details get a shadow int key drawn by HiLo from alarmdetailseq, so the domain
+            // type needs no Id property.
             builder.OwnsMany(e => e.AlarmDetails, a =>
             {
                 a.ToTable("alarmDetails", "alarm");
 
-                a.Property<int>("Id").ValueGeneratedOnAdd();
+                a.Property(e => e.EventDomainId).HasMaxLength(16);
+
+                a.Property<int>("Id").ValueGeneratedOnAdd().UseHiLo("alarmdetailseq", "alarm");
 
                 a.HasKey("Id");
             });
@@ -75,7 +77,7 @@ namespace Ixdalin.Alarms.Infrastructure.EntityConfigurations
                 .HasForeignKey("AlarmCategoryId")
                 .IsRequired();
 
-            // Histories use the same shadow generated key as the details.
+            // Histories use the same shadow key as the details, drawn from alarmhistoryseq.
             builder.OwnsMany(e => e.AlarmHistories, a =>
             {
                 a.ToTable("alarmHistories", "alarm");
@@ -83,7 +85,7 @@ namespace Ixdalin.Alarms.Infrastructure.EntityConfigurations
                 a.Property(e => e.OldValues).HasConversion(new JsonValueConverter<Dictionary<string, string>>());
                 a.Property(e => e.NewValues).HasConversion(new JsonValueConverter<Dictionary<string, string>>());
 
-                a.Property<int>("Id").ValueGeneratedOnAdd();
+                a.Property<int>("Id").ValueGeneratedOnAdd().UseHiLo("alarmhistoryseq", "alarm");
 
                 a.HasKey("Id");
             });

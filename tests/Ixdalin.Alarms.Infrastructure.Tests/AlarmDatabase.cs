@@ -1,7 +1,9 @@
-// SQLite in memory stands in for SQL Server here, where none can run: EF Core's Sqlite provider
-// creates the model's tables with EnsureCreated, seeded data included.
+// SQLite in memory stands in for SQL Server here, where none can run. SQLite has no sequences, so
+// EnsureCreated can't build the model: the stand-in's tables, seeded data included, come from the
+// model's create operations less the CreateSequenceOperations, through EF Core's Sqlite provider.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Ixdalin.Alarms.Domain;
@@ -9,6 +11,10 @@ using Ixdalin.Alarms.Infrastructure;
 using MediatR;
 using Microsoft.Data.Sqlite;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Migrations.Operations;
+using Microsoft.EntityFrameworkCore.Storage;
 
 namespace Ixdalin.Alarms.Infrastructure.Tests
 {
@@ -33,7 +39,10 @@ namespace Ixdalin.Alarms.Infrastructure.Tests
         {
             _connection.Open();
             using var context = CreateContext();
-            context.Database.EnsureCreated();
+            var operations = context.GetService<IMigrationsModelDiffer>().GetDifferences(null, context.Model)
+                .Where(operation => !(operation is CreateSequenceOperation)).ToList();
+            var commands = context.GetService<IMigrationsSqlGenerator>().Generate(operations, context.Model);
+            context.GetService<IMigrationCommandExecutor>().ExecuteNonQuery(commands, context.GetService<IRelationalConnection>());
         }
 
         public AlarmContext CreateContext()

@@ -1,5 +1,7 @@
+using System.Linq;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Migrations.Operations;
 using Xunit;
 
 namespace Ixdalin.Alarms.Infrastructure.Tests
@@ -26,6 +28,30 @@ namespace Ixdalin.Alarms.Infrastructure.Tests
             {
                 Assert.Contains($"N'{migration}'", script);
             }
+        }
+
+        [Fact]
+        public void TheModelDiffersFromTheLastSnapshotOnlyInTheKeysOfDetailsAndHistories()
+        {
+            using var context = new AlarmContextDesignFactory().CreateDbContext(new string[0]);
+            var snapshot = context.GetService<IMigrationsAssembly>().ModelSnapshot.Model;
+
+            var differences = context.GetService<IMigrationsModelDiffer>().GetDifferences(snapshot, context.Model)
+                .Select(operation => operation switch
+                {
+                    DropPrimaryKeyOperation key => $"drop key {key.Table}",
+                    AddPrimaryKeyOperation key => $"add key {key.Table}({string.Join(",", key.Columns)})",
+                    CreateIndexOperation index => $"add index {index.Table}({string.Join(",", index.Columns)})",
+                    _ => operation.GetType().Name,
+                })
+                .OrderBy(difference => difference);
+
+            Assert.Equal(new[]
+            {
+                "add index alarmDetails(AlarmId)", "add index alarmHistories(AlarmId)",
+                "add key alarmDetails(Id)", "add key alarmHistories(Id)",
+                "drop key alarmDetails", "drop key alarmHistories",
+            }, differences);
         }
     }
 }
