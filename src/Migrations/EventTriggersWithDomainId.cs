@@ -37,25 +37,20 @@ namespace Ixdalin.Alarms.Infrastructure.Migrations
                 schema: "alarm");
 
             // The column is non-null, so SQL Server needs a default to fill rows that already
-            // exist; every existing trigger gets "ACE". Values longer than 16 characters are
-            // rejected.
+            // exist; every existing trigger gets "ACE".
             migrationBuilder.AddColumn<string>(
                 name: "EventDomainId",
                 table: "alarmEventTriggers",
-                maxLength: 16,
                 schema: "alarm",
                 nullable: false,
                 defaultValue: "ACE");
 
-            // Existing detail rows are filled with "ACE" in the same way, so the column can be
-            // non-null from the start.
+            // Detail rows may have no domain, so this column is nullable and has no default.
             migrationBuilder.AddColumn<string>(
                 name: "EventDomainId",
                 table: "alarmDetails",
-                maxLength: 16,
                 schema: "alarm",
-                nullable: false,
-                defaultValue: "ACE");
+                nullable: true);
 
             // With cascade, deleting an alarm removes its detail rows in the database, matching
             // their ownership by the alarm.

@@ -250,8 +250,7 @@ namespace Ixdalin.Alarms.Infrastructure.Migrations
                 columns: table => new
                 {
                     Id = table.Column<Guid>(nullable: false),
-                    TransitionType = table.Column<int>(nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    TransitionType = table.Column<int>(nullable: false),
                     SourceCallId = table.Column<string>(nullable: true),
                     TemplateId = table.Column<string>(nullable: true),
                     State = table.Column<string>(nullable: true),

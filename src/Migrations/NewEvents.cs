@@ -196,6 +196,28 @@ namespace Ixdalin.Alarms.Infrastructure.Migrations
                 schema: "alarm",
                 table: "alarmDetails",
                 nullable: true);
+
+            // This column returns nullable and empty.
+            migrationBuilder.AddColumn<string>(
+                name: "StateValueTypeId",
+                schema: "alarm",
+                table: "alarmDetails",
+                nullable: true);
+
+            // This column returns nullable and empty.
+            migrationBuilder.AddColumn<string>(
+                name: "StateTypeId",
+                schema: "alarm",
+                table: "alarmDetails",
+                nullable: true);
+
+            // The timestamp is optional again in the previous model.
+            migrationBuilder.AlterColumn<DateTimeOffset>(
+                name: "EventTimestamp",
+                schema: "alarm",
+                table: "alarmDetails",
+                nullable: true,
+                oldClrType: typeof(DateTimeOffset));
         }
 
         /// <summary>
@@ -712,10 +734,8 @@ namespace Ixdalin.Alarms.Infrastructure.Migrations
                             b1.Property<string>("EventTypeId")
                                 .HasColumnType("nvarchar(max)");
 
-                            // ExternId is mapped here. The column renamed in Up is named
-                            // EventExternId, so these two names only line up if the mapping
-                            // configures that column name.
-                            b1.Property<string>("ExternId")
+                            // This property maps onto the column renamed from EventOffset in Up.
+                            b1.Property<string>("EventExternId")
                                 .HasColumnType("nvarchar(max)");
 
                             // The composite key scopes Id to its alarm. Ids are unique per alarm

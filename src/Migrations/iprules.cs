@@ -17,34 +17,16 @@ namespace Ixdalin.Alarms.Infrastructure.Migrations
     public class iprules : Migration
     {
         /// <summary>
-        /// Runs when the database is updated past this migration. The two columns are altered
-        /// first, then the 74 seeded triggers get "ACE", then the 16 IP triggers are inserted. EF
-        /// runs a migration's commands inside a transaction by default, so a failing step leaves
-        /// the database as it was before Up.
+        /// Runs when the database is updated past this migration. The detail column is altered
+        /// first, then the 74 seeded triggers get "ACE", then the trigger column is altered, then
+        /// the 16 IP triggers are inserted. EF runs a migration's commands inside a transaction by
+        /// default, so a failing step leaves the database as it was before Up.
         /// </summary>
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // Narrows the trigger domain column from nvarchar(max) to nvarchar(16) and makes it
-            // NOT NULL. SQL Server refuses to narrow a column while any stored value is longer
-            // than the new size, so every existing domain has to fit in 16 characters. "ACE" has 3
-            // and "IP" has 2. Both defaultValue and oldDefaultValue are "ACE", so the column
-            // default survives the change. EF's SQL Server generator drops the old default
-            // constraint before the ALTER COLUMN and adds it back afterwards.
-            migrationBuilder.AlterColumn<string>(
-                name: "EventDomainId",
-                schema: "alarm",
-                table: "alarmEventTriggers",
-                maxLength: 16,
-                nullable: false,
-                defaultValue: "ACE",
-                oldClrType: typeof(string),
-                oldType: "nvarchar(max)",
-                oldNullable: true,
-                oldDefaultValue: "ACE");
-
-            // The same narrowing for alarmDetails. Here the column stays nullable and gets no
-            // default, so detail rows without a domain remain valid. Any stored value longer than
-            // 16 characters makes SQL Server refuse the change.
+            // Narrows the detail domain column from nvarchar(max) to nvarchar(16). It stays
+            // nullable and gets no default, so detail rows without a domain remain valid. Any
+            // stored value longer than 16 characters makes SQL Server refuse the change.
             migrationBuilder.AlterColumn<string>(
                 name: "EventDomainId",
                 schema: "alarm",
@@ -215,6 +197,25 @@ namespace Ixdalin.Alarms.Infrastructure.Migrations
             migrationBuilder.UpdateData("alarmEventTriggers", new[] { "AlarmRuleId", "Id" }, new object[] { new Guid("9777c414-5b5b-4671-8349-a10f60ce0515"), 21 }, "EventDomainId", "ACE", "alarm");
 
             migrationBuilder.UpdateData("alarmEventTriggers", new[] { "AlarmRuleId", "Id" }, new object[] { new Guid("9777c414-5b5b-4671-8349-a10f60ce0515"), 22 }, "EventDomainId", "ACE", "alarm");
+
+            // Narrows the trigger domain column from nvarchar(max) to nvarchar(16) and makes it
+            // NOT NULL. It runs after the updates above, so seeded rows that Down left null already
+            // hold "ACE". SQL Server refuses to narrow a column while any stored value is longer
+            // than the new size, so every existing domain has to fit in 16 characters. "ACE" has 3
+            // and "IP" has 2. Both defaultValue and oldDefaultValue are "ACE", so the column
+            // default survives the change. EF's SQL Server generator drops the old default
+            // constraint before the ALTER COLUMN and adds it back afterwards.
+            migrationBuilder.AlterColumn<string>(
+                name: "EventDomainId",
+                schema: "alarm",
+                table: "alarmEventTriggers",
+                maxLength: 16,
+                nullable: false,
+                defaultValue: "ACE",
+                oldClrType: typeof(string),
+                oldType: "nvarchar(max)",
+                oldNullable: true,
+                oldDefaultValue: "ACE");
 
             // Inserts the 16 new triggers with domain "IP": Ids 11–15 on rule 75bae3d4, 41 on rule
             // 4d5cfec1 and 23–32 on rule 9777c414. Each block starts right after the highest

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Linq;
+using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Migrations.Operations;
@@ -52,6 +54,65 @@ namespace Ixdalin.Alarms.Infrastructure.Tests
                 "add key alarmDetails(Id)", "add key alarmHistories(Id)",
                 "drop key alarmDetails", "drop key alarmHistories",
             }, differences);
+        }
+
+        private static IEnumerable<Migration> Migrations(AlarmContext context)
+        {
+            var assembly = context.GetService<IMigrationsAssembly>();
+            return assembly.Migrations.Values.Select(type => assembly.CreateMigration(type, context.Database.ProviderName));
+        }
+
+        [Fact]
+        public void EachUpLeavesTheColumnsItAddsAltersOrRenamesAsItsTargetModelHasThem()
+        {
+            using var context = new AlarmContextDesignFactory().CreateDbContext(new string[0]);
+
+            foreach (var migration in Migrations(context))
+            {
+                var columns = migration.UpOperations.Select(operation => operation switch
+                {
+                    AddColumnOperation add => (add.Table, add.Name, (ColumnOperation)add),
+                    AlterColumnOperation alter => (alter.Table, alter.Name, alter),
+                    RenameColumnOperation rename => (rename.Table, rename.NewName, null),
+                    _ => default,
+                }).Where(column => column.Table != null);
+                foreach (var (table, name, operation) in columns)
+                {
+                    var property = migration.TargetModel.GetEntityTypes().Where(type => type.GetTableName() == table)
+                        .SelectMany(type => type.GetProperties()).SingleOrDefault(p => p.GetColumnName() == name);
+
+                    Assert.True(property != null, $"{migration.GetType().Name}: {table}.{name}");
+                    if (operation != null)
+                    {
+                        Assert.Equal(property.GetMaxLength(), operation.MaxLength);
+                        // A column with a default in the model may be stricter: EF leaves its
+                        // nulls to the database.
+                        if (property.GetDefaultValue() == null)
+                        {
+                            Assert.Equal(property.IsNullable, operation.IsNullable);
+                        }
+                    }
+                }
+            }
+        }
+
+        [Fact]
+        public void EachDownAddsBackTheColumnsItsUpDropsAndUndoesItsNullabilityChanges()
+        {
+            using var context = new AlarmContextDesignFactory().CreateDbContext(new string[0]);
+
+            foreach (var migration in Migrations(context))
+            {
+                foreach (var drop in migration.UpOperations.OfType<DropColumnOperation>())
+                {
+                    Assert.Contains(migration.DownOperations.OfType<AddColumnOperation>(), add => add.Table == drop.Table && add.Name == drop.Name);
+                }
+                foreach (var alter in migration.UpOperations.OfType<AlterColumnOperation>())
+                {
+                    Assert.Contains(migration.DownOperations.OfType<AlterColumnOperation>(),
+                        back => back.Table == alter.Table && back.Name == alter.Name && back.IsNullable == alter.OldColumn.IsNullable);
+                }
+            }
         }
     }
 }
