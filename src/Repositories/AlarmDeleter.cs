@@ -10,6 +10,7 @@ using Ixdalin.Alarms.Domain;
 using Ixdalin.Alarms.Domain.AggregatesModel.AlarmAggregate;
 using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Storage;
 using Newtonsoft.Json;
 
 namespace Ixdalin.Alarms.Infrastructure.Repositories
@@ -33,9 +34,14 @@ namespace Ixdalin.Alarms.Infrastructure.Repositories
         {
             var alarmCategories = user.AlarmCategories.Select(AlarmCategory.FromName).ToList();
 
+            // The read, the update and the history inserts run in one serializable transaction, so
+            // no alarm that matches can come or go between the read and the update, and two runs
+            // at once can't both number history rows from the same maximum: one of them fails and
+            // is rolled back.
+            using var transaction = await _context.Database.BeginTransactionAsync(System.Data.IsolationLevel.Serializable);
+
             // The IDs are read before the update because once the update runs, their status no
-            // longer marks them. Alarms created between this read and the update get resolved but
-            // get no history row.
+            // longer marks them.
             var alarmIds = await _context.Alarms
                 .AsNoTracking()
                 .Where(x => x.AlarmStatus == AlarmStatus.New)
@@ -58,20 +64,18 @@ namespace Ixdalin.Alarms.Infrastructure.Repositories
                 new SqlParameter("@userName", user.Username)
             };
 
-            // An empty division or category set adds no filter here, so the update then covers all
-            // divisions or all categories. The ID query above matches nothing for empty
-            // categories, so those rows get no history.
+            // As in the ID query above, an empty division set matches only alarms with no
+            // division, and an empty category set matches nothing.
             AddSetFilter("DivisionId", user.DivisionIds, true, sqlStatement, sqlParameters);
             AddSetFilter("AlarmCategoryId", alarmCategories.Select(x => x.Id.ToString()), false, sqlStatement,
                 sqlParameters);
 
             var markDeleted = await _context.Database.ExecuteSqlRawAsync(sqlStatement.ToString(), sqlParameters);
             // History IDs are assigned here by incrementing the current maximum, not by the
-            // database. Two runs at once can pick the same IDs.
+            // database; the transaction keeps two runs from picking the same IDs.
             var maxHistoryId = await GetMaxHistoryIdAsync();
-            // A table with no history rows gives NULL, and GetInt32 throws on that, so an empty
-            // history table ends in the wrapped exception below rather than in this branch.
-            if (maxHistoryId > 0)
+            // A table with no history rows gives 0, so numbering starts at 1.
+            if (maxHistoryId >= 0)
             {
                 var now = DateTimeOffset.UtcNow;
                 // Every row in a batch shares the same old and new values, serialized once as
@@ -116,6 +120,7 @@ namespace Ixdalin.Alarms.Infrastructure.Repositories
                 }
             }
 
+            await transaction.CommitAsync();
             return markDeleted;
         }
 
@@ -134,8 +139,8 @@ namespace Ixdalin.Alarms.Infrastructure.Repositories
         }
 
         /// <summary>
-        /// Returns -1 when the query gives no row. Any failure, including a NULL maximum, is
-        /// rethrown wrapped in an exception that carries the original.
+        /// Returns -1 when the query gives no row and 0 for a NULL maximum. Any failure is rethrown
+        /// wrapped in an exception that carries the original.
         /// </summary>
         private async Task<int> GetMaxHistoryIdAsync()
         {
@@ -144,13 +149,14 @@ namespace Ixdalin.Alarms.Infrastructure.Repositories
                 using var command = _context.Database.GetDbConnection().CreateCommand();
                 command.CommandText = "SELECT max(id) from alarm.alarmHistories";
                 command.CommandType = System.Data.CommandType.Text;
+                command.Transaction = _context.Database.CurrentTransaction?.GetDbTransaction();
                 // The connection is opened through EF so that EF stays the owner of its life. It
                 // stays open after this call.
                 await _context.Database.OpenConnectionAsync();
                 using var result = await command.ExecuteReaderAsync();
                 while (await result.ReadAsync())
                 {
-                    return result.GetInt32(0);
+                    return result.IsDBNull(0) ? 0 : result.GetInt32(0);
                 }
             }
             catch (Exception e)
@@ -166,6 +172,7 @@ namespace Ixdalin.Alarms.Infrastructure.Repositories
         {
             if (setValues == null || !setValues.Any())
             {
+                sqlStatement.Append(considerNullValues ? " AND [" + columnName + "] is NULL" : " AND 1 = 0");
                 return;
             }
 
