@@ -80,10 +80,10 @@ namespace Ixdalin.Alarms.Infrastructure.Repositories
                 var now = DateTimeOffset.UtcNow;
                 // Every row in a batch shares the same old and new values, serialized once as
                 // JSON.
-                var oldValues = new Dictionary<string, string> { { "AlarmStatusId", "1" } };
+                var oldValues = new Dictionary<string, string> { { "AlarmStatusId", AlarmStatus.New.Id.ToString() } };
                 var newValues = new Dictionary<string, string>
                 {
-                    { "AlarmStatusId", "5" },
+                    { "AlarmStatusId", AlarmStatus.Deleted.Id.ToString() },
                     { nameof(Alarm.ResolvedBy), user.Username },
                     { nameof(Alarm.ResolvedOn), now.ToString() },
                     { nameof(Alarm.Resolution), resolution },

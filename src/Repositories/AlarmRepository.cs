@@ -88,24 +88,24 @@ namespace Ixdalin.Alarms.Infrastructure.Repositories
 
             // Marking the whole alarm Modified writes every column, and for a detached alarm it
             // starts tracking it.
-            _context.Entry<Alarm>(alarm).State = EntityState.Modified;
+            _context.Entry(alarm).State = EntityState.Modified;
             // The caller's row version becomes the original value, so the update only matches when
             // the stored row is unchanged; otherwise the save reports a concurrency conflict.
-            _context.Entry<Alarm>(alarm).OriginalValues[nameof(Alarm.RowVersion)] = rowVersion;
+            _context.Entry(alarm).OriginalValues[nameof(Alarm.RowVersion)] = rowVersion;
         }
 
         public async Task DeleteAsync(Guid alarmId, byte[] rowVersion)
         {
-            Alarm alarmToDeleting = await _context.Alarms.FindAsync(alarmId);
+            Alarm alarmToDelete = await _context.Alarms.FindAsync(alarmId);
 
             // A missing alarm is ignored, so deleting twice is not an error here.
-            if (alarmToDeleting != null)
+            if (alarmToDelete != null)
             {
                 // Same concurrency check for delete: a stale row version makes the save fail with
                 // a conflict instead of removing newer data.
-                _context.Entry<Alarm>(alarmToDeleting).OriginalValues[nameof(Alarm.RowVersion)] = rowVersion;
+                _context.Entry(alarmToDelete).OriginalValues[nameof(Alarm.RowVersion)] = rowVersion;
 
-                _ = _context.Alarms.Remove(alarmToDeleting);
+                _context.Alarms.Remove(alarmToDelete);
             }
         }
 
